@@ -87,8 +87,8 @@ namespace GPS_Receiver
             Double a = Buffer[i].SqrtA;
             Double a0 = a * a;
 
-            // n0 = sqrt(398600.5 / a0²), with a0 = SqrtA squared.
-            Double n0 = Math.Sqrt(398600.5 / (a0 * a0));
+            // Mean motion n0 = sqrt(mu / a³) (Kepler's third law), with a0 = SqrtA squared = a in km.
+            Double n0 = Math.Sqrt(398600.5 / (a0 * a0 * a0));
             Double T = 2 * Math.PI / n0;
 
             Double Mk = n0 * time;

@@ -1907,12 +1907,13 @@ namespace GPS_Receiver {
 			else
 				StrCurrentTime = StrCurrentTime + ":" + st.second.ToString();
 			textBoxCurrentTime.Text = StrCurrentTime;
-			// A lost connection stops the run on every tick, even when the simulation is paused.
-			// The button text is not reset here, so it can still read "Рауза" while stopped.
+			// A lost connection stops the run on every tick, even when the simulation is paused,
+			// and sets the button back to "Старт".
 			if (!Send_Info.Sendtovisual.connect) {
 				textBoxStatus.Text = "Соединение не установлено";
 				textBoxStatus.BackColor = Color.Red;
 				start = false;
+				buttonStart.Text = "Старт";
 			}
 			if (start) {
 				textBoxTimeModelling.Text = GPS1.time.ToString();
