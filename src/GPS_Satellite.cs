@@ -13,12 +13,6 @@ namespace GPS_Receiver
         private XmlDocument distances;
         private int number;
 
-        public GPS_Satellite()
-        {
-            Rreg = new RRegister();
-            time = 0;
-        }
-
         public void openfileS(string path) // база данных спутников
         {
             satellites = new XmlDocument();
