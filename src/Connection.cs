@@ -15,6 +15,8 @@ namespace GPS_Receiver
         public void OpenConnection(string server, string port)
         {
             TcpClient client = new TcpClient(server, int.Parse(port));
+            if (writer != null)
+                writer.Close(); // a new connection replaces the old one, which is closed
             writer = new StreamWriter(client.GetStream());
             writer.AutoFlush = true;
             connect = true;

@@ -1989,7 +1989,11 @@ namespace GPS_Receiver {
 			if (Send_Info.Sendtovisual.connect) {
 				System.Drawing.Icon test;
 				test = new Icon("TRFFC10A.ico");
+				// The replaced picture and the icon are released once the new bitmap is shown.
+				System.Drawing.Image previous = pictureBoxStatus.Image;
 				pictureBoxStatus.Image = test.ToBitmap();
+				previous.Dispose();
+				test.Dispose();
 				textBoxStatus.Text = "Соединение с программой визуализации установлено";
 				textBoxStatus.BackColor = Color.Green;
 			}

@@ -160,10 +160,15 @@ namespace GPS_Receiver.Tests
             TcpListener listener = Listen();
             Form1 form = new Form1();
             Connect(form, Port(listener));
+            TcpClient first = listener.AcceptTcpClient();
+            first.ReceiveTimeout = 2000;
+            Connect(form, Port(listener));
             listener.Stop();
             Assert.True(form.Send_Info.Sendtovisual.connect);
             Assert.Equal("Соединение с программой визуализации установлено", Text(form, "textBoxStatus"));
             Assert.Equal(Color.Green, ((TextBox)Field(form, "textBoxStatus")).BackColor);
+            // Connecting again closes the earlier link.
+            Assert.Null(new StreamReader(first.GetStream()).ReadLine());
         }
 
         [Fact]
