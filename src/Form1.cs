@@ -356,7 +356,7 @@ namespace GPS_Receiver {
 			this.toolBar.ShowToolTips = true;
 			this.toolBar.Size = new System.Drawing.Size(728, 28);
 			this.toolBar.TabIndex = 0;
-			this.toolBar.ButtonClick += new System.Windows.Forms.ToolBarButtonClickEventHandler(this.toolBar1_ButtonClick);
+			this.toolBar.ButtonClick += new System.Windows.Forms.ToolBarButtonClickEventHandler(this.toolBar_ButtonClick);
 			// 
 			// toolButtonSLoad
 			// 
@@ -411,7 +411,7 @@ namespace GPS_Receiver {
 			// openFileDialogSLoad
 			// 
 			this.openFileDialogSLoad.Filter = "*.xml|*.xml";
-			this.openFileDialogSLoad.FileOk += new System.ComponentModel.CancelEventHandler(this.openFileDialog1_FileOk);
+			this.openFileDialogSLoad.FileOk += new System.ComponentModel.CancelEventHandler(this.openFileDialogSLoad_FileOk);
 			// 
 			// buttonSLoad
 			// 
@@ -420,7 +420,7 @@ namespace GPS_Receiver {
 			this.buttonSLoad.Size = new System.Drawing.Size(80, 24);
 			this.buttonSLoad.TabIndex = 2;
 			this.buttonSLoad.Text = "Загрузить";
-			this.buttonSLoad.Click += new System.EventHandler(this.button1_Click);
+			this.buttonSLoad.Click += new System.EventHandler(this.buttonSLoad_Click);
 			// 
 			// textBoxSatelliteBase
 			// 
@@ -442,7 +442,7 @@ namespace GPS_Receiver {
 			// openFileDialogDLoad
 			// 
 			this.openFileDialogDLoad.Filter = "*.xml|*.xml";
-			this.openFileDialogDLoad.FileOk += new System.ComponentModel.CancelEventHandler(this.openFileDialog2_FileOk);
+			this.openFileDialogDLoad.FileOk += new System.ComponentModel.CancelEventHandler(this.openFileDialogDLoad_FileOk);
 			// 
 			// textBoxDistance
 			// 
@@ -469,7 +469,7 @@ namespace GPS_Receiver {
 			this.buttonDLoad.Size = new System.Drawing.Size(80, 24);
 			this.buttonDLoad.TabIndex = 51;
 			this.buttonDLoad.Text = "Загрузить";
-			this.buttonDLoad.Click += new System.EventHandler(this.button3_Click);
+			this.buttonDLoad.Click += new System.EventHandler(this.buttonDLoad_Click);
 			// 
 			// tabControl1
 			// 
@@ -1547,7 +1547,7 @@ namespace GPS_Receiver {
 			this.buttonStart.Size = new System.Drawing.Size(192, 23);
 			this.buttonStart.TabIndex = 75;
 			this.buttonStart.Text = "Старт";
-			this.buttonStart.Click += new System.EventHandler(this.button6_Click);
+			this.buttonStart.Click += new System.EventHandler(this.buttonStart_Click);
 			// 
 			// timer
 			// 
@@ -1724,7 +1724,7 @@ namespace GPS_Receiver {
 		static void Main() {
 			Application.Run(new Form1());
 		}
-		private void openFileDialog1_FileOk(object sender, System.ComponentModel.CancelEventArgs e) {
+		private void openFileDialogSLoad_FileOk(object sender, System.ComponentModel.CancelEventArgs e) {
 			string temp;
 			temp = (string)openFileDialogSLoad.FileName;
 			textBoxSatelliteBase.Text = (string)temp;
@@ -1763,10 +1763,10 @@ namespace GPS_Receiver {
 		/// The toolbar routes clicks by each button's Tag string. Those strings must match the Tags
 		/// set in InitializeComponent.
 		/// </summary>
-		private void toolBar1_ButtonClick(object sender, System.Windows.Forms.ToolBarButtonClickEventArgs e) {
+		private void toolBar_ButtonClick(object sender, System.Windows.Forms.ToolBarButtonClickEventArgs e) {
 			switch((string)e.Button.Tag) {
 				case "LoadSBase":
-					button1_Click(sender, e);
+					buttonSLoad_Click(sender, e);
 					break;
 				case "About":
 					AboutProgram(sender, e);
@@ -1774,7 +1774,7 @@ namespace GPS_Receiver {
 			}
 		}
 
-		private void button1_Click(object sender, System.EventArgs e) {
+		private void buttonSLoad_Click(object sender, System.EventArgs e) {
 			openFileDialogSLoad.ShowDialog();
 		}
 		public void ToText() {
@@ -1783,10 +1783,10 @@ namespace GPS_Receiver {
 			textBoxD3.Text = GPS3.Rreg.distance.ToString();
 			
 		}
-		private void button3_Click(object sender, System.EventArgs e) {
+		private void buttonDLoad_Click(object sender, System.EventArgs e) {
 			openFileDialogDLoad.ShowDialog();
 		}
-		private void openFileDialog2_FileOk(object sender, System.ComponentModel.CancelEventArgs e) {
+		private void openFileDialogDLoad_FileOk(object sender, System.ComponentModel.CancelEventArgs e) {
 			string temp;
 			temp = (string)openFileDialogDLoad.FileName;
 			textBoxDistance.Text = (string)temp;
@@ -1962,7 +1962,7 @@ namespace GPS_Receiver {
 		/// The click toggles between running and paused, using the button's own text as the state.
 		/// The text check must match exactly the string set below.
 		/// </summary>
-		private void button6_Click(object sender, System.EventArgs e) {
+		private void buttonStart_Click(object sender, System.EventArgs e) {
 			start = true;
 			if(buttonStart.Text=="Рауза")
 				start = false;

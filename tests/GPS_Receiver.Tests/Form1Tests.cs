@@ -49,8 +49,8 @@ namespace GPS_Receiver.Tests
         static Form1 Loaded()
         {
             Form1 form = new Form1();
-            Open(form, "openFileDialogSLoad", "openFileDialog1_FileOk", "data/satellites.xml");
-            Open(form, "openFileDialogDLoad", "openFileDialog2_FileOk", "data/distances.xml");
+            Open(form, "openFileDialogSLoad", "openFileDialogSLoad_FileOk", "data/satellites.xml");
+            Open(form, "openFileDialogDLoad", "openFileDialogDLoad_FileOk", "data/distances.xml");
             return form;
         }
 
@@ -116,7 +116,7 @@ namespace GPS_Receiver.Tests
         public void LoadSatelliteBase_EachTabShowsItsOwnSatellite()
         {
             Form1 form = new Form1();
-            Open(form, "openFileDialogSLoad", "openFileDialog1_FileOk", "data/satellites.xml");
+            Open(form, "openFileDialogSLoad", "openFileDialogSLoad_FileOk", "data/satellites.xml");
             Assert.Equal(162.4.ToString(), Text(form, "textBoxSqrtA1"));
             Assert.Equal("0", Text(form, "textBoxOmega1"));
             Assert.Equal("120", Text(form, "textBoxOmega2"));
@@ -186,7 +186,7 @@ namespace GPS_Receiver.Tests
             TcpListener listener = Listen();
             Form1 form = Connected(listener);
             File.Delete("track.xml");
-            Call(form, "button6_Click", form, EventArgs.Empty);
+            Call(form, "buttonStart_Click", form, EventArgs.Empty);
             for (int tick = 0; tick < 55; tick++)
                 Tick(form);
 
@@ -218,9 +218,9 @@ namespace GPS_Receiver.Tests
         {
             TcpListener listener = Listen();
             Form1 form = Connected(listener);
-            Call(form, "button6_Click", form, EventArgs.Empty);
+            Call(form, "buttonStart_Click", form, EventArgs.Empty);
             Tick(form);
-            Call(form, "button6_Click", form, EventArgs.Empty);
+            Call(form, "buttonStart_Click", form, EventArgs.Empty);
             Tick(form);
             listener.Stop();
             Assert.Equal(1, form.GPS1.time);
@@ -234,7 +234,7 @@ namespace GPS_Receiver.Tests
             Form1 form = Connected(listener);
             listener.AcceptTcpClient().Close();
             listener.Stop();
-            Call(form, "button6_Click", form, EventArgs.Empty);
+            Call(form, "buttonStart_Click", form, EventArgs.Empty);
             for (int tick = 0; tick < 10 && form.Send_Info.Sendtovisual.connect; tick++)
             {
                 Tick(form);
@@ -253,7 +253,7 @@ namespace GPS_Receiver.Tests
             Form1 form = new Form1();
             ToolBarButton help = (ToolBarButton)Field(form, "toolButtonAbout");
             Assert.Equal("Информация о программе", MessageBoxCaption(() =>
-                Call(form, "toolBar1_ButtonClick", form, new ToolBarButtonClickEventArgs(help))));
+                Call(form, "toolBar_ButtonClick", form, new ToolBarButtonClickEventArgs(help))));
             Assert.Equal("Информация о программе", MessageBoxCaption(() =>
                 ((MenuItem)Field(form, "menuItemAbout")).PerformClick()));
         }
