@@ -1725,18 +1725,18 @@ namespace GPS_Receiver {
 			Application.Run(new Form1());
 		}
 		private void openFileDialogSLoad_FileOk(object sender, System.ComponentModel.CancelEventArgs e) {
-			string temp;
-			temp = (string)openFileDialogSLoad.FileName;
-			textBoxSatelliteBase.Text = (string)temp;
+			string fileName;
+			fileName = openFileDialogSLoad.FileName;
+			textBoxSatelliteBase.Text = fileName;
 			// Each satellite opens the same file but reads a different entry, chosen by its index
 			// 0, 1 or 2. The distance file and Start are unlocked only after this point.
-			GPS1.openfileS(temp);
+			GPS1.openfileS(fileName);
 			GPS1.receive_packet(Satellite_1);
 			
-			GPS2.openfileS(temp);
+			GPS2.openfileS(fileName);
 			GPS2.receive_packet(Satellite_2);
 
-			GPS3.openfileS(temp);
+			GPS3.openfileS(fileName);
 			GPS3.receive_packet(Satellite_3);
 			
 			textBoxSqrtA1.Text = GPS1.Rreg.SqrtA.ToString();
@@ -1787,13 +1787,13 @@ namespace GPS_Receiver {
 			openFileDialogDLoad.ShowDialog();
 		}
 		private void openFileDialogDLoad_FileOk(object sender, System.ComponentModel.CancelEventArgs e) {
-			string temp;
-			temp = (string)openFileDialogDLoad.FileName;
-			textBoxDistance.Text = (string)temp;
+			string fileName;
+			fileName = openFileDialogDLoad.FileName;
+			textBoxDistance.Text = fileName;
 			// All three satellites read distances from the one selected file.
-			GPS1.openfileD(temp);
-			GPS2.openfileD(temp);
-			GPS3.openfileD(temp);		
+			GPS1.openfileD(fileName);
+			GPS2.openfileD(fileName);
+			GPS3.openfileD(fileName);		
 		
 			ToText();
 			// The packets are sent only after openfileD has loaded the distances, so the first
@@ -1866,11 +1866,11 @@ namespace GPS_Receiver {
 		}
 
 		private void ConnectFalse() {
-			System.Drawing.Icon test;
+			System.Drawing.Icon icon;
 			// The icon is loaded by relative path, so the file must be in the working directory.
 			// Otherwise this handler itself throws.
-			test = new Icon("TRFFC10C.ico");
-			pictureBoxStatus.Image = test.ToBitmap();
+			icon = new Icon("TRFFC10C.ico");
+			pictureBoxStatus.Image = icon.ToBitmap();
 			textBoxStatus.Text = "Соединение с программой визуализации не установлено";
 			textBoxStatus.BackColor = Color.Red;
 			start = false;
@@ -1987,13 +1987,13 @@ namespace GPS_Receiver {
 			// The connect flag is read even after an exception, so a stale true from an earlier
 			// connection still shows as connected.
 			if (Send_Info.Sendtovisual.connect) {
-				System.Drawing.Icon test;
-				test = new Icon("TRFFC10A.ico");
+				System.Drawing.Icon icon;
+				icon = new Icon("TRFFC10A.ico");
 				// The replaced picture and the icon are released once the new bitmap is shown.
 				System.Drawing.Image previous = pictureBoxStatus.Image;
-				pictureBoxStatus.Image = test.ToBitmap();
+				pictureBoxStatus.Image = icon.ToBitmap();
 				previous.Dispose();
-				test.Dispose();
+				icon.Dispose();
 				textBoxStatus.Text = "Соединение с программой визуализации установлено";
 				textBoxStatus.BackColor = Color.Green;
 			}
