@@ -30,15 +30,15 @@ namespace GPS_Receiver
             {
                 // mas is the row-major coefficient matrix; M keeps a copy because mas is
                 // overwritten column by column below.
-                mas[(0) + (i) * 3] = M[(0) + (i) * 3] = Buffer[i].X;
-                mas[(1) + (i) * 3] = M[(1) + (i) * 3] = Buffer[i].Y;
-                mas[(2) + (i) * 3] = M[(2) + (i) * 3] = Buffer[i].Z;
+                mas[i * 3] = M[i * 3] = Buffer[i].X;
+                mas[i * 3 + 1] = M[i * 3 + 1] = Buffer[i].Y;
+                mas[i * 3 + 2] = M[i * 3 + 2] = Buffer[i].Z;
             }
              
             // Right-hand side of each row: (7.359538e+08 - distance²) / 2.
-            M[9] = (7.359538e+08 - (Buffer[0].distance) * (Buffer[0].distance)) / 2;
-            M[10] = (7.359538e+08 - (Buffer[1].distance) * (Buffer[1].distance)) / 2;
-            M[11] = (7.359538e+08 - (Buffer[2].distance) * (Buffer[2].distance)) / 2;
+            M[9] = (7.359538e+08 - Buffer[0].distance * Buffer[0].distance) / 2;
+            M[10] = (7.359538e+08 - Buffer[1].distance * Buffer[1].distance) / 2;
+            M[11] = (7.359538e+08 - Buffer[2].distance * Buffer[2].distance) / 2;
 
             Double det = determinant(mas);
       
@@ -84,12 +84,11 @@ namespace GPS_Receiver
 
         public void creatematrix(int i,int time) //определение координат каждого спутника с учетом поправки за смещение 
         {
-            Double a = Buffer[i].SqrtA;
-            Double a0 = a * a;
+            Double sqrtA = Buffer[i].SqrtA;
+            Double a0 = sqrtA * sqrtA;
 
-            // Mean motion n0 = sqrt(mu / a³) (Kepler's third law), with a0 = SqrtA squared = a in km.
+            // Mean motion n0 = sqrt(mu / a³) (Kepler's third law), with a0 = SqrtA squared, the semi-major axis in km.
             Double n0 = Math.Sqrt(398600.5 / (a0 * a0 * a0));
-            Double T = 2 * Math.PI / n0;
 
             Double Mk = n0 * time;
 
